@@ -25,4 +25,29 @@ public class LangTests
             if (property.PropertyType == typeof(string))
                 Assert.False(string.IsNullOrEmpty((string)property.GetValue(null)), property.Name);
     }
+
+    [Fact]
+    public void ACultureSetOnLangWinsOverTheThreadsUICulture()
+    {
+        CultureInfo.CurrentUICulture = new CultureInfo("ru");
+        Lang.Culture = new CultureInfo("fa");
+
+        Assert.Equal("خانه", Lang.Home);
+        Assert.Equal("rtl", Lang.Direction);
+    }
+
+    [Fact]
+    public void WithoutLangCultureTheThreadDecidesAndMissingTextsFallBackToEnglish()
+    {
+        Lang.Culture = null;
+        CultureInfo.CurrentUICulture = new CultureInfo("de");
+        Assert.Equal("Startseite", Lang.Home);
+        Assert.Equal("ltr", Lang.Direction);
+
+        Lang.Culture = new CultureInfo("fr");
+        Assert.Equal("Home", Lang.Home);
+
+        Lang.Culture = new CultureInfo("fa");
+        Assert.Equal("English", Lang.lngEN);
+    }
 }
